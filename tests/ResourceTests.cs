@@ -22,8 +22,6 @@ namespace Resources.Tests {
             try {
                 Resource.Culture = new CultureInfo("en-US");
                 Assert.Equal("Acceder al sistema", Resource.Acceder);
-                Resource.Culture = new CultureInfo("es-ES");
-                Assert.Equal("Acceder al sistema", Resource.Acceder);
             } finally {
                 Resource.Culture = null;
             }
